@@ -1,0 +1,6 @@
+namespace LANNOLOR.Amelia.MapView.Interface.Constants
+{
+    public class UIExtensionSiteNames : LANNOLOR.Amelia.Infrastructure.Interface.Constants.UIExtensionSiteNames
+    {
+    }
+}
